@@ -18,11 +18,11 @@ namespace _UtilDll
             // Info Ensamblado
             foreach (Type _Tipo in _Ensamblado.GetTypes())
             {
-                String sResultado = _Tipo.Name;
+                String sNombreTipo = _Tipo.Name;
 
                 foreach (MethodInfo _Metodo in _Tipo.GetMethods())
                 {
-                    String sxResultado = _Metodo.Name;
+                    String sNombreMetodo = _Metodo.Name;
                 }
             }
             // Info Ensamblado
